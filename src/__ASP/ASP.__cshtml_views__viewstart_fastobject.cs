@@ -13,7 +13,7 @@ namespace __ASP {
     using System.Web.WebPages;
     
     /// <summary>
-    /// Creates the view start page without reflection; the private constructor means no instance of
+    /// Creates the site's pages without reflection; the private constructor means no instance of
     /// this holder is ever made.
     /// </summary>
     internal class FastObjectFactory_app_web_ksusbrpt
@@ -29,6 +29,11 @@ namespace __ASP {
         private static object Create_ASP__Page_Views__ViewStart_cshtml()
         {
             return (new ASP._Page_Views__ViewStart_cshtml());
+        }
+        
+        private static object Create_ASP__Page_Views_Shared__Layout_cshtml()
+        {
+            return (new ASP._Page_Views_Shared__Layout_cshtml());
         }
     }
 }
